@@ -1,0 +1,4 @@
+// A panel that StoreChecker shows.
+public class ScaleObj : UnityEngine.MonoBehaviour
+{
+}

@@ -1,0 +1,4 @@
+// Plain stand-in for the iTween library.
+public class iTween : UnityEngine.MonoBehaviour
+{
+}
