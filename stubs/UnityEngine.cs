@@ -18,7 +18,7 @@ public class MonoBehaviour
             if (value != field)
             {
                 field = value;
-                Console.WriteLine(this.GetType().Name + (value ? " enabled" : " disabled"));
+                Debug.Log(this.GetType().Name + (value ? " enabled" : " disabled"));
                 this.Invoke(value ? "OnEnable" : "OnDisable", 0f);
             }
         }
