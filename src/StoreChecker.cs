@@ -38,6 +38,7 @@ public class StoreChecker : MonoBehaviour
     private void OnDisable()
     {
         Debug.Log("disable");
+        base.CancelInvoke("afterdelay");
         if (this.Panels[this.RandomANum].gameObject.GetComponent<iTween>())
         {
             this.Panels[this.RandomANum].gameObject.GetComponent<iTween>().enabled = false;

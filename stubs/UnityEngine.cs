@@ -30,6 +30,10 @@ public class MonoBehaviour
         this.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
     }
 
+    public void CancelInvoke(string methodName)
+    {
+    }
+
     public static implicit operator bool(MonoBehaviour component) => component is not null;
 }
 
