@@ -10,10 +10,6 @@ public class StoreChecker : MonoBehaviour
     public ScaleObj[] Panels;
     private int RandomANum;
 
-    public StoreChecker()
-    {
-    }
-
     private void OnEnable()
     {
         // Integer Range excludes the upper bound, so this yields 0 to 4.
